@@ -1,0 +1,80 @@
+using UnityEngine;
+using System.Collections;
+[System.Serializable]
+public class ArabicSelectionButton : MonoBehaviour
+{
+     /// <summary>
+     /// The saved language: 1 is Turkish, 2 Arabic and 3 English. It stays 0 when nothing is saved.
+     /// </summary>
+     public int sayy;
+     public int Level1Unlocked;
+     public int Level2Unlocked;
+     public int Level3Unlocked;
+              
+void Start () {
+         // Later checks override earlier ones, so if several keys are set the highest wins.
+         if (Level1Unlocked == 1){
+           sayy = 1;
+         }
+      if (Level2Unlocked == 2){
+           sayy = 2;
+      }
+      if (Level3Unlocked == 3){
+           sayy = 3;
+      }
+}
+    /// <summary>
+    /// A tap always picks Arabic, 0.35 seconds in total before the "game" scene loads.
+    /// </summary>
+    public IEnumerator OnMouseDown()
+    {
+    this.audio.Play();
+    yield return new WaitForSeconds(0.2f);
+    StartCoroutine(SelectArabic());
+    
+    }
+    /// <summary>
+    /// Awake runs before Start, so the keys are loaded in time. A missing key reads as 0.
+    /// </summary>
+    void Awake () {
+	Level1Unlocked = PlayerPrefs.GetInt("leg1");
+    Level2Unlocked = PlayerPrefs.GetInt("leg2");
+    Level3Unlocked = PlayerPrefs.GetInt("leg3");
+	}
+public IEnumerator  SelectTurkish ()
+	{
+		sayy = 1;
+		// Only one of the leg keys is kept; the others are deleted so the next session sees a
+		// single choice.
+		PlayerPrefs.SetInt("leg1",1);
+		Debug.Log ("tr");
+		PlayerPrefs.DeleteKey("leg2");
+		PlayerPrefs.DeleteKey("leg3");
+		yield return new WaitForSeconds(0.15f);
+		Application.LoadLevel("game");
+	}	
+	public IEnumerator  SelectArabic ()
+	{
+		sayy = 2;
+		// Only one of the leg keys is kept; the others are deleted so the next session sees a
+		// single choice.
+		PlayerPrefs.SetInt("leg2",2);
+		Debug.Log ("arap");
+		PlayerPrefs.DeleteKey("leg3");
+		PlayerPrefs.DeleteKey("leg1");
+		yield return new WaitForSeconds(0.15f);
+		Application.LoadLevel("game");
+	}	
+	public IEnumerator  SelectEnglish ()
+	{
+		sayy = 3;
+		// Only one of the leg keys is kept; the others are deleted so the next session sees a
+		// single choice.
+		PlayerPrefs.SetInt("leg3",3);
+		Debug.Log ("eng");
+		PlayerPrefs.DeleteKey("leg2");
+		PlayerPrefs.DeleteKey("leg1");
+		yield return new WaitForSeconds(0.15f);
+		Application.LoadLevel("game");
+	}	
+}

@@ -1,0 +1,55 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+[System.Serializable]
+public class BoostTrigger : MonoBehaviour
+{
+
+    public Rigidbody2D projectile;
+    public static int BoostPending;
+
+    public void Awake()
+    {
+		BoostPending = 0;
+	}
+    
+     
+    /// <summary>
+    /// On contact with "car", raises the shared flag, then after 0.2 seconds spawns a projectile
+    /// and removes this trigger.
+    /// </summary>
+    public IEnumerator OnTriggerEnter2D(Collider2D bomba)
+
+    {
+        if (bomba.gameObject.tag == "car")
+        {
+            BoostPending ++;
+			yield return new WaitForSeconds(0.2f);
+			
+			Rigidbody2D clone;
+		clone = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody2D;
+            Destroy(gameObject);
+        }
+
+    }
+
+ 
+	
+	public void Update()
+	
+	{
+		// Only an exact value of 1 fires; two hits in the same frame make 2, and that boost never
+		// fires.
+		if(BoostPending == 1)
+		{
+		// Raises the shared jump force by 60 before the launch, so each boost is stronger than the
+		// last.
+		bomba.JumpForce+= 60;
+		
+		((bomba)GameObject.Find("RedCar").GetComponent(typeof(bomba))).LaunchUp();
+			BoostPending = 0;
+		}
+	} 
+
+}

@@ -1,0 +1,64 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+[System.Serializable]
+public class bomba : MonoBehaviour
+{
+    public float zaman = 0.3f;
+    /// <summary>
+    /// Static and shared by every bomba; BoostTrigger adds 60 to it on each boost, so jumps grow
+    /// through a run.
+    /// </summary>
+    public static int JumpForce=700;
+    /// <summary>
+    /// Starts at -1, so the first "bomba" hit takes it to 0 and pushes the car; later hits do not.
+    /// </summary>
+    public int BounceCount = -1;
+
+    /// <summary>
+    /// Each "mesafe1" to "mesafe5" tag calls the matching distance method on the "yolgoster"
+    /// object.
+    /// </summary>
+    public IEnumerator OnTriggerEnter2D(Collider2D car)
+    {
+        if (car.gameObject.tag == "mesafe1")
+            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t11();
+        if (car.gameObject.tag == "mesafe2")
+            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t12();
+        if (car.gameObject.tag == "mesafe3")
+            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t13();
+        if (car.gameObject.tag == "mesafe4")
+            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t14();
+        if (car.gameObject.tag == "mesafe5")
+            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t15();
+
+        if (car.gameObject.tag == "bomba")
+        {
+            BounceCount += 1;
+            ApplyBoostIfFirst();
+        }
+        if (car.gameObject.tag == "time")
+        {
+            Object.Destroy(car.gameObject, 0);
+            // The game runs at half speed for one second of scaled time, about two real seconds,
+            // then returns to normal.
+            Time.timeScale = 0.5f;
+            yield return new WaitForSeconds(1);
+            Time.timeScale = 1;
+        }
+
+
+
+    }
+    public void LaunchUp()
+    {
+        rigidbody2D.AddForce((Vector3.up * JumpForce));
+    }
+    public void ApplyBoostIfFirst()
+    {
+        if (BounceCount == 0)
+            rigidbody2D.AddForce(Vector2.up * JumpForce);
+    }
+
+}

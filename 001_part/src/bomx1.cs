@@ -1,0 +1,17 @@
+using UnityEngine;
+public class bomx1 : MonoBehaviour {
+	/// <summary>
+	/// Unity does not call this spelling, so "x1" is not set here.
+	/// </summary>
+	public void Aweake () {
+		PlayerPrefs.SetInt("x1",1);
+		Debug.Log("hazır kon");
+	}
+	public void Update () {
+			int c=0;
+			Vector3 position = transform.localPosition;
+			// Pins the local z to 0 every frame.
+			position.z = c;
+			transform.localPosition = position;
+	}
+}

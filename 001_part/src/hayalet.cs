@@ -1,0 +1,24 @@
+using UnityEngine;
+
+[System.Serializable]
+public class hayalet : MonoBehaviour
+
+{
+
+	public Rigidbody2D projectile;
+	public void OnTriggerEnter2D (Collider2D yol)
+	{
+		// Each "kus" contact spawns one projectile at this object's pose.
+		if(yol.gameObject.tag == "kus")
+		{
+			Rigidbody2D clone;
+			clone = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody2D;
+							
+		}
+        // A "temas" contact runs the end sequence on the CarSelector found on "merkez".
+        if (yol.gameObject.tag == "temas")
+            StartCoroutine(((CarSelector)GameObject.Find("merkez").GetComponent(typeof(CarSelector))).arabatemas());
+	}
+
+
+}

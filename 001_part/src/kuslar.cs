@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class kuslar : MonoBehaviour
+
+{
+
+   
+	public void OnTriggerEnter2D  (Collider2D kus)
+	{
+		if(kus.gameObject.tag == "yol")
+		{
+            // Each object that reaches "yol" adds one escape and then removes itself, so it counts
+            // only once.
+            CarSelector.CollectedCount++;
+            Destroy(gameObject);
+        }
+	}
+	
+
+}
