@@ -26,30 +26,54 @@ public abstract class Stage : IDisposable
 
     // Adds the script as the engine loads it: its object, AudioSource and the objects, art and
     // prefabs its public fields name (each new, named after its field) are in place before it wakes.
-    protected static T Add<T>(string name = null, bool audio = true, Action<T> setup = null) where T : MonoBehaviour, new()
+    protected static T Add<T>(string name = null, bool audio = true, Action<T> setup = null) where T : MonoBehaviour =>
+        (T)Add(typeof(T), name, audio, s => setup?.Invoke((T)s));
+
+    protected static MonoBehaviour Add(Type type, string name = null, bool audio = true, Action<MonoBehaviour> setup = null)
     {
-        var owner = new GameObject(name ?? typeof(T).Name);
+        var owner = new GameObject(name ?? type.Name);
         owner.SetActive(false);
         if (audio)
             owner.AddComponent<AudioSource>();
-        var script = owner.AddComponent<T>();
-        foreach (var field in typeof(T).GetFields().Where(f => !f.IsStatic && f.GetValue(script) == null))
+        var script = (MonoBehaviour)Make(type, owner);
+        foreach (var field in type.GetFields().Where(f => !f.IsStatic && f.GetValue(script) == null))
             field.SetValue(script, Make(field.FieldType, field.Name));
         setup?.Invoke(script);
         owner.SetActive(true);
         return script;
     }
 
-    static object Make(Type type, string name)
+    // The car as a level holds it: tagged "car", with its controls, sound, body and bomba.
+    protected static GameObject Car()
     {
-        if (type == typeof(GameObject))
-            return new GameObject(name);
-        if (type == typeof(Sprite) || type == typeof(Texture2D))
-            return Activator.CreateInstance(type);
-        if (typeof(Component).IsAssignableFrom(type))
-            return typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(new GameObject(name), null);
-        return null;
+        var car = new GameObject("RedCar") { tag = "car" };
+        car.AddComponent<MobileControl>();
+        car.AddComponent<SimpleControlVehicle>();
+        car.AddComponent<AudioSource>();
+        car.AddComponent<Rigidbody2D>();
+        car.AddComponent<bomba>();
+        return car;
     }
+
+    // A tap that loads the level after the given time and not a frame before.
+    protected static void LoadsAfter(Component script, string level, float seconds)
+    {
+        Application.LoadLevel("-");
+        Tap(script);
+        Run(seconds - 0.05f);
+        Assert.Equal("-", Application.loadedLevelName);
+        Run(0.05f);
+        Assert.Equal(level, Application.loadedLevelName);
+    }
+
+    static object Make(Type type, string name) =>
+        type == typeof(GameObject) ? new GameObject(name)
+        : type == typeof(Sprite) || type == typeof(Texture2D) ? Activator.CreateInstance(type)
+        : typeof(Component).IsAssignableFrom(type) ? Make(type, new GameObject(name))
+        : null;
+
+    static object Make(Type type, GameObject owner) =>
+        typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(owner, null);
 
     protected static void Run(float seconds, float frame = 0.05f)
     {
