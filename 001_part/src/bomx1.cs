@@ -1,9 +1,9 @@
 using UnityEngine;
 public class bomx1 : MonoBehaviour {
 	/// <summary>
-	/// Unity does not call this spelling, so "x1" is not set here.
+	/// Stores "x1" when the object wakes.
 	/// </summary>
-	public void Aweake () {
+	public void Awake () {
 		PlayerPrefs.SetInt("x1",1);
 		Debug.Log("hazır kon");
 	}

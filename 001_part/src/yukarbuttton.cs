@@ -3,7 +3,7 @@ using UnityEngine;
 public class yukarbuttton : MonoBehaviour {
 public GameObject UpPanel;
 public GameObject asag;
-public void Aweake () {
+public void Awake () {
 UpPanel.SetActive(false);
 asag.SetActive(false);
 }

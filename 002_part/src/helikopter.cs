@@ -182,12 +182,13 @@ public class helikopter : MonoBehaviour
             k10();
             heplikopter.SetActive(true);
         }
-        // Past stage 10 the last stage is rerun and the menu is shown. The count is not reset
-        // here, so it keeps growing past 17.
+        // Past stage 10 the last stage is rerun and the menu is shown. The count goes back to 10,
+        // so every later tap lands on 11 again.
         if (ClickCount == 11)
         {
             k10();
             menulerr.SetActive(true);
+            ClickCount = 10;
         }
         if (ClickCount == 12)
         {
