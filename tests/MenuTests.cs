@@ -4,23 +4,14 @@ using Xunit;
 // Jobs 1 (splash), 2 (menu buttons), 9 (progress reset), 18 (links and quit) and 19 (best score).
 public class MenuTests : Stage
 {
-    [Fact]
-    public void SplashLoadsGameHalfASecondAfterItStarts()
+    [Theory]
+    [InlineData(typeof(SplashScreen), 0.5f)]
+    [InlineData(typeof(gameoyun), 3.5f)]
+    public void SplashLoadsGameAfterItsWaitFromStart(System.Type splash, float seconds)
     {
-        Add<SplashScreen>(audio: false);
+        Add(splash, audio: false);
         Engine.Step(0.05f);
-        Run(0.4f);
-        Assert.Equal("", Application.loadedLevelName);
-        Run(0.1f);
-        Assert.Equal("game", Application.loadedLevelName);
-    }
-
-    [Fact]
-    public void GameoyunLoadsGameAfterThreeAndAHalfSeconds()
-    {
-        Add<gameoyun>(audio: false);
-        Engine.Step(0.05f);
-        Run(3.45f);
+        Run(seconds - 0.05f);
         Assert.Equal("", Application.loadedLevelName);
         Run(0.05f);
         Assert.Equal("game", Application.loadedLevelName);
