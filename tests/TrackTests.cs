@@ -67,6 +67,19 @@ public class TrackTests : Stage
     }
 
     [Fact]
+    public void BoostFiresWhenTwoCarCollidersEnterInOneFrame()
+    {
+        var car = Car();
+        var boost = Add<BoostTrigger>(audio: false);
+        Engine.Step(0.05f);
+        Enter(boost, "car");
+        Enter(boost, "car");
+        Engine.Step(0.05f);
+        Assert.True(car.GetComponent<Rigidbody2D>().velocity.y > 0);
+        bomba.JumpForce = 700;
+    }
+
+    [Fact]
     public void GateHidesItsWallsForTheCarOnly()
     {
         var gate = Add<oyunengel>(audio: false);

@@ -39,9 +39,8 @@ public class BoostTrigger : MonoBehaviour
 	public void Update()
 	
 	{
-		// Only an exact value of 1 fires; two hits in the same frame make 2, and that boost never
-		// fires.
-		if(BoostPending == 1)
+		// Any pending hit fires once; two hits in the same frame still make one boost.
+		if(BoostPending >= 1)
 		{
 		// Raises the shared jump force by 60 before the launch, so each boost is stronger than the
 		// last.
