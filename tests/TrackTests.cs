@@ -111,6 +111,20 @@ public class TrackTests : Stage
     }
 
     [Fact]
+    public void FlightStartedSoonAfterTheLastRunsItsFullTime()
+    {
+        var plane = Add<PlaneController>(audio: false, setup: s => s.gameObject.AddComponent<Rigidbody2D>());
+        Engine.Step(0.05f);
+        plane.kusmodu();
+        Run(1.5f);
+        plane.kusmodu();
+        Run(1.2f);
+        var late = plane.rigidbody2D.velocity;
+        Run(0.05f);
+        Assert.True(plane.rigidbody2D.velocity.y > late.y);
+    }
+
+    [Fact]
     public void BoostFlightPushesUpAndRightForAboutOnePointNineSeconds()
     {
         var plane = Add<PlaneBoostController>(audio: false, setup: s => s.gameObject.AddComponent<Rigidbody2D>());
@@ -125,6 +139,11 @@ public class TrackTests : Stage
         var top = plane.rigidbody2D.velocity;
         Run(1);
         Assert.Equal(top, plane.rigidbody2D.velocity);
+        plane.kusmodu();
+        Run(1.7f);
+        var late = plane.rigidbody2D.velocity;
+        Run(0.05f);
+        Assert.True(plane.rigidbody2D.velocity.x > late.x);
     }
 
     [Fact]

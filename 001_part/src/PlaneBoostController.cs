@@ -15,19 +15,19 @@ Phase=1;
 }
 
 /// <summary>
-/// Starts the boost. The boost is applied from Update while Phase is 0.
+/// Starts the boost and its one timer. The boost is applied from Update while Phase is 0.
 /// </summary>
 public void kusmodu(){
 Phase=0;
+StartCoroutine(savas());
 }
 
 /// <summary>
-/// While boosting, it starts a new timer every frame and pushes up with 30 and right with 27. The
-/// first timer ends the boost about 0.4 + 1.5 = 1.9 seconds later.
+/// While boosting, it pushes up with 30 and right with 27. The timer ends the boost about
+/// 0.4 + 1.5 = 1.9 seconds later.
 /// </summary>
 public void Update () {
 if(Phase==0){
-StartCoroutine(savas());
 UpForce=30;
 ileri=27;
 rigidbody2D.AddForce(Vector2.up*UpForce);

@@ -14,6 +14,7 @@ Phase=1;
 
 public void kusmodu(){
 Phase=0;
+StartCoroutine(savas());
 }
 
 /// <summary>
@@ -22,7 +23,6 @@ Phase=0;
 /// </summary>
 public void Update () {
 if(Phase==0){
-StartCoroutine(savas());
 UpForce=30;
 rigidbody2D.AddForce(Vector3.up*UpForce);
 }
