@@ -89,6 +89,8 @@ public class LevelPlayTests : Stage
         Run(0.1f);
         Assert.True(pickup.collider2D.enabled);
         Assert.False(hider.kapat.activeSelf);
+        Engine.Step(0.05f);
+        Assert.True(pickup.kusd.activeSelf);
     }
 
     [Fact]

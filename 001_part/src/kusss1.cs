@@ -17,10 +17,9 @@ public class kusss1 : MonoBehaviour
       /// </summary>
       public static int sonkus;
 
-    void Update ()
+    void Start ()
     {
-         // This runs every frame, so kusd never stays active past the next frame once line 31
-         // turns it on.
+         // kusd is hidden until a tap turns it on.
          kusd.SetActive (false);
     }
 
