@@ -46,7 +46,7 @@ public class BoostTrigger : MonoBehaviour
 		// last.
 		bomba.JumpForce+= 60;
 		
-		((bomba)GameObject.Find("RedCar").GetComponent(typeof(bomba))).LaunchUp();
+		GameObject.Find("RedCar").GetComponent<bomba>().LaunchUp();
 			BoostPending = 0;
 		}
 	} 

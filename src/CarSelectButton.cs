@@ -33,8 +33,8 @@ public class CarSelectButton : MonoBehaviour {
 	public virtual IEnumerator OnMouseDown (){
 		audio.Play();
 		yield return new WaitForSeconds(0.2f);
-		((colorselect)GameObject.Find("carcolor").GetComponent(typeof(colorselect))).SelectColor13();
-		((rekler)GameObject.Find("carlarcsc").GetComponent(typeof(rekler))).SelectWhite();
+		GameObject.Find("carcolor").GetComponent<colorselect>().SelectColor13();
+		GameObject.Find("carlarcsc").GetComponent<rekler>().SelectWhite();
 		colorselect.ColorStep = 0;
 	}
 }

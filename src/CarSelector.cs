@@ -103,7 +103,7 @@ public class CarSelector : MonoBehaviour
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("MobileControl")).enabled = false;
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
 
-            ((AudioSource)GameObject.Find("RedCar").GetComponent(typeof(AudioSource))).enabled = false;
+            GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
 
         }
 
@@ -125,7 +125,7 @@ public class CarSelector : MonoBehaviour
             Objeler.SetActive(false);
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("MobileControl")).enabled = false;
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
-            ((AudioSource)GameObject.Find("RedCar").GetComponent(typeof(AudioSource))).enabled = false;
+            GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
         if (CollectedCount == 1)
         {
@@ -137,7 +137,7 @@ public class CarSelector : MonoBehaviour
             Objeler.SetActive(false);
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("MobileControl")).enabled = false;
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
-            ((AudioSource)GameObject.Find("RedCar").GetComponent(typeof(AudioSource))).enabled = false;
+            GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
         if (CollectedCount == 2)
         {
@@ -149,7 +149,7 @@ public class CarSelector : MonoBehaviour
             nextgame.SetActive(true);
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("MobileControl")).enabled = false;
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
-            ((AudioSource)GameObject.Find("RedCar").GetComponent(typeof(AudioSource))).enabled = false;
+            GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
         if (CollectedCount == 3)
         {
@@ -162,7 +162,7 @@ public class CarSelector : MonoBehaviour
             nextgame.SetActive(true);
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("MobileControl")).enabled = false;
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
-            ((AudioSource)GameObject.Find("RedCar").GetComponent(typeof(AudioSource))).enabled = false;
+            GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
         if (CollectedCount == 4)
         {
@@ -175,7 +175,7 @@ public class CarSelector : MonoBehaviour
             nextgame.SetActive(true);
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("MobileControl")).enabled = false;
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
-            ((AudioSource)GameObject.Find("RedCar").GetComponent(typeof(AudioSource))).enabled = false;
+            GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
 
         }
     }

@@ -14,11 +14,11 @@ public class LanguageIcon1 : MonoBehaviour {
 		// With no key set, the sprite from the scene stays; the later checks override the earlier
 		// ones.
 		if(turk1==1)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = turk;
+			GetComponent<SpriteRenderer>().sprite = turk;
 		if(turk2==2)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = arap1;
+			GetComponent<SpriteRenderer>().sprite = arap1;
 		if(turk3==3)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = EnglishSprite;
+			GetComponent<SpriteRenderer>().sprite = EnglishSprite;
 	}
 	/// <summary>
 	/// Runs before Start, so the flags are loaded when Start reads them.

@@ -14,11 +14,11 @@ public class LanguageIcon2 : MonoBehaviour {
 	public void Start () {
 		// With no key set, the scene sprite stays; the English check runs last and wins.
 		if(turk1==1)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = turk;
+			GetComponent<SpriteRenderer>().sprite = turk;
 		if(turk2==2)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = arap1;
+			GetComponent<SpriteRenderer>().sprite = arap1;
 		if(turk3==3)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = EnglishSprite;
+			GetComponent<SpriteRenderer>().sprite = EnglishSprite;
 	}
 	public void Awake () {
 		turk1 = PlayerPrefs.GetInt("leg1");

@@ -10,11 +10,11 @@ public class LanguageIconHint : MonoBehaviour {
 	
 	public void Star () {
 		if(turk1==1)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = turk;
+			GetComponent<SpriteRenderer>().sprite = turk;
 		if(turk2==2)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = arap1;
+			GetComponent<SpriteRenderer>().sprite = arap1;
 		if(turk3==3)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = EnglishSprite;
+			GetComponent<SpriteRenderer>().sprite = EnglishSprite;
 	}
 	/// <summary>
 	/// Later checks override earlier ones if several language keys are set.
@@ -24,11 +24,11 @@ public class LanguageIconHint : MonoBehaviour {
 		turk2 = PlayerPrefs.GetInt("leg2");
 		turk3 = PlayerPrefs.GetInt("leg3");
 		if(turk1==1)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = turk;
+			GetComponent<SpriteRenderer>().sprite = turk;
 		if(turk2==2)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = arap1;
+			GetComponent<SpriteRenderer>().sprite = arap1;
 		if(turk3==3)
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = EnglishSprite;
+			GetComponent<SpriteRenderer>().sprite = EnglishSprite;
 		// The gauge hides half a second after load; the coroutine stops if this object is disabled
 		// first.
 		StartCoroutine(HideGaugeAfterDelay());

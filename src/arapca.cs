@@ -12,6 +12,6 @@ public class arapca : MonoBehaviour{
 	public void ChooseLanguage () {
 		// The "Setting" object must exist in the scene and carry a diller component when the
 		// button is tapped.
-		StartCoroutine((GameObject.Find("Setting").GetComponent(typeof(diller)) as diller).SelectArabic ());
+		StartCoroutine(GameObject.Find("Setting").GetComponent<diller>().SelectArabic ());
 	}
 }

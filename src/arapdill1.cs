@@ -23,14 +23,14 @@ void Start () {
 	// Only level 5 hides the restart button. Levels 1 to 4 leave it as it is.
 	if (level == 5) 
       {
-           (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = Level5Sprite;
+           GetComponent<SpriteRenderer>().sprite = Level5Sprite;
            Debug.Log("kazandı");
            restart.SetActive(false);
       }
       // For values outside 1 to 5 no branch runs, so the renderer keeps its last sprite.
-      if (level == 4) (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = Level4Sprite;
-      if (level == 3) (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = Level3Sprite;
-      if (level == 2) (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = Level2Sprite;
-      if (level == 1) (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = Level1Sprite;
+      if (level == 4) GetComponent<SpriteRenderer>().sprite = Level4Sprite;
+      if (level == 3) GetComponent<SpriteRenderer>().sprite = Level3Sprite;
+      if (level == 2) GetComponent<SpriteRenderer>().sprite = Level2Sprite;
+      if (level == 1) GetComponent<SpriteRenderer>().sprite = Level1Sprite;
 	}
 }

@@ -23,15 +23,15 @@ public class bomba : MonoBehaviour
     public IEnumerator OnTriggerEnter2D(Collider2D car)
     {
         if (car.gameObject.tag == "mesafe1")
-            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t11();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().t11();
         if (car.gameObject.tag == "mesafe2")
-            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t12();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().t12();
         if (car.gameObject.tag == "mesafe3")
-            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t13();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().t13();
         if (car.gameObject.tag == "mesafe4")
-            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t14();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().t14();
         if (car.gameObject.tag == "mesafe5")
-            ((mesafe)GameObject.Find("yolgoster").GetComponent(typeof(mesafe))).t15();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().t15();
 
         if (car.gameObject.tag == "bomba")
         {

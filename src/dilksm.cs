@@ -18,15 +18,15 @@ public class dilksm : MonoBehaviour {
 	public void Start () {
 		if(LegFlag1==1){
 			sayy =1;
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = turk;
+			GetComponent<SpriteRenderer>().sprite = turk;
 		}
 		if(LegFlag2==2){
 			sayy=2;
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = arap1;	
+			GetComponent<SpriteRenderer>().sprite = arap1;	
 		}
 		if(LegFlag3==3){
 			sayy=3;
-			((SpriteRenderer) GetComponent(typeof(SpriteRenderer))).sprite = EnglishSprite;
+			GetComponent<SpriteRenderer>().sprite = EnglishSprite;
 		}
 	}
 }

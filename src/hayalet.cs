@@ -17,7 +17,7 @@ public class hayalet : MonoBehaviour
 		}
         // A "temas" contact runs the end sequence on the CarSelector found on "merkez".
         if (yol.gameObject.tag == "temas")
-            StartCoroutine(((CarSelector)GameObject.Find("merkez").GetComponent(typeof(CarSelector))).arabatemas());
+            StartCoroutine(GameObject.Find("merkez").GetComponent<CarSelector>().arabatemas());
 	}
 
 

@@ -20,8 +20,8 @@ public class hpkopter : MonoBehaviour{
         kopterd.SetActive (true);
      
     yield return new WaitForSeconds(2);
-    (GameObject.Find("L_Arrow").GetComponent(typeof(Collider2D)) as Collider2D).enabled = true;
-    (GameObject.Find("R_Arrow").GetComponent(typeof(Collider2D)) as Collider2D).enabled = true;
+    GameObject.Find("L_Arrow").GetComponent<Collider2D>().enabled = true;
+    GameObject.Find("R_Arrow").GetComponent<Collider2D>().enabled = true;
     StartCoroutine(RunIdle());
 	}
 
@@ -31,8 +31,8 @@ public class hpkopter : MonoBehaviour{
     public IEnumerator ReenableArrows()
     {
     yield return new WaitForSeconds(2);
-    (GameObject.Find("L_Arrow").GetComponent(typeof(Collider2D)) as Collider2D).enabled = true;
-    (GameObject.Find("R_Arrow").GetComponent(typeof(Collider2D)) as Collider2D).enabled = true;
+    GameObject.Find("L_Arrow").GetComponent<Collider2D>().enabled = true;
+    GameObject.Find("R_Arrow").GetComponent<Collider2D>().enabled = true;
     StartCoroutine(RunIdle());
     }
 

@@ -30,7 +30,7 @@ public class kusss1 : MonoBehaviour
       // or cost another life.
       this.gameObject.collider2D.enabled = false;
         kuscuk ();
-        (GameObject.Find("merkez").GetComponent(typeof(CarSelector)) as CarSelector).LoseLife();
+        GameObject.Find("merkez").GetComponent<CarSelector>().LoseLife();
         this.audio.Play ();
         yield return new WaitForSeconds(0.4f);
         kussend.SetActive (false);
@@ -48,25 +48,25 @@ public class kusss1 : MonoBehaviour
             // icon and add 1 health.
             if (sonkus == 4)
               {
-                (GameObject.Find("anakus").GetComponent(typeof(anakus)) as anakus).renbevan();
+                GameObject.Find("anakus").GetComponent<anakus>().renbevan();
                 SmallIcon.SetActive (false);
                  healtlar.helt += 1;
               }
             if (sonkus == 3)
               {
-                (GameObject.Find("anakus").GetComponent(typeof(anakus)) as anakus).renbevan();
+                GameObject.Find("anakus").GetComponent<anakus>().renbevan();
                 healtlar.helt += 1;
                 SmallIcon.SetActive (false);
               }          
             if (sonkus == 2)
               {
-                (GameObject.Find("anakus").GetComponent(typeof(anakus)) as anakus).renbevan();
+                GameObject.Find("anakus").GetComponent<anakus>().renbevan();
                 healtlar.helt += 1;
                 SmallIcon.SetActive (false);
               }
             if (sonkus == 1)
             {
-                (GameObject.Find("anakus").GetComponent(typeof(anakus)) as anakus).renbevan();
+                GameObject.Find("anakus").GetComponent<anakus>().renbevan();
                 healtlar.helt += 1;
                 SmallIcon.SetActive (false);
             }

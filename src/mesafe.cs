@@ -12,27 +12,27 @@ public class mesafe : MonoBehaviour {
     public Sprite SpriteE;
 
     /// <summary>
-    /// Needs a SpriteRenderer on the same object. Without one, the cast yields null and setting
+    /// Needs a SpriteRenderer on the same object. Without one, GetComponent returns null and setting
     /// sprite throws.
     /// </summary>
     public void t11()
     {
-        (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = SpriteA;
+        GetComponent<SpriteRenderer>().sprite = SpriteA;
     }
     
     public void t12()
     {
-        (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = SpriteB;
+        GetComponent<SpriteRenderer>().sprite = SpriteB;
     }
 
     public void t13()
     {
-        (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = SpriteC;
+        GetComponent<SpriteRenderer>().sprite = SpriteC;
     }
     
     public void t14()
     {
-        (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = SpriteD;
+        GetComponent<SpriteRenderer>().sprite = SpriteD;
     }
 
     /// <summary>
@@ -40,7 +40,7 @@ public class mesafe : MonoBehaviour {
     /// </summary>
     public void t15()
     {
-        (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = SpriteE;
+        GetComponent<SpriteRenderer>().sprite = SpriteE;
     }
 
 
