@@ -27,8 +27,7 @@ public class BoostTrigger : MonoBehaviour
             BoostPending ++;
 			yield return new WaitForSeconds(0.2f);
 			
-			Rigidbody2D clone;
-		clone = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody2D;
+			Instantiate(projectile, transform.position, transform.rotation);
             Destroy(gameObject);
         }
 

@@ -23,6 +23,6 @@ public class CameraControl : MonoBehaviour
 			transform.position = Vector3.SmoothDamp(transform.position, destination, ref velocity, dampTime);
 		}
 		
-		Screen.sleepTimeout = -1; // Keep the screen awake
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 }

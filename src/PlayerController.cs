@@ -56,7 +56,7 @@ public class PlayerController : MonoBehaviour {
 	void move()
 	{
 		// Clearing velocity first gives every tap the same launch.
-		rigidbody.velocity =new Vector3 (0, 0, 0) ;
+		rigidbody.velocity =Vector3.zero ;
 		rigidbody.AddForce (new Vector3 (275, 200,0), ForceMode.Force);
 			}
 	void OnTriggerEnter(Collider other)

@@ -43,8 +43,6 @@ public class RevMobSampleAppJavaScript : MonoBehaviour
 				RevMobFullscreen fullscreen = revmob.CreateFullscreen();
 				
 				fullscreen.Show();
-				
-				fullscreen = null;
 			}
 			
 			if ( GUI.Button(new Rect(20, 80, 300, 50), "Show Banner") && revmob.IsDevice() )
@@ -69,8 +67,6 @@ public class RevMobSampleAppJavaScript : MonoBehaviour
 				RevMobPopup popup = revmob.CreatePopup();
 
 				popup.Show();
-
-				popup = null;
 			}
 			
 			if ( GUI.Button(new Rect(20, 260, 300, 50), "Open Link") && revmob.IsDevice() )
@@ -80,8 +76,6 @@ public class RevMobSampleAppJavaScript : MonoBehaviour
 				RevMobLink link = revmob.CreateLink();
 				
 				link.Open();
-				
-				link = null;
 			}
 		}
 		else

@@ -18,7 +18,6 @@ public class ScoreKeeper : MonoBehaviour {
 		 
 		if(Score > PlayerPrefs.GetInt("skor"))
 		{
-		int max = PlayerPrefs.GetInt ("skor");
 		PlayerPrefs.SetInt ("skor", Score);
 			
 	

@@ -35,8 +35,8 @@ kilit4.SetActive(false);
 }
 // On Android, the back button reports as escape, and it returns to the "game" scene.
 if (Input.GetKeyDown("escape"))Application.LoadLevel("game");
-// A value of -1 is SleepTimeout.NeverSleep, which keeps the screen awake during play.
-Screen.sleepTimeout = -1;
+// Keeps the screen awake during play.
+Screen.sleepTimeout = SleepTimeout.NeverSleep;
 
 }
 }

@@ -4,9 +4,8 @@ public class anakus : MonoBehaviour{
 	public Rigidbody projectile;
 
      public void renbevan(){
-        Rigidbody clone;
         // The clone starts at this object's position and rotation.
-        clone = (Rigidbody)Instantiate (projectile, transform.position, transform.rotation);
+        Rigidbody clone = (Rigidbody)Instantiate (projectile, transform.position, transform.rotation);
 
         // The clone moves at 10 units per second along this object's local forward axis.
         clone.velocity = transform.TransformDirection( Vector3.forward * 10 );

@@ -53,7 +53,7 @@ public class bomba : MonoBehaviour
     }
     public void LaunchUp()
     {
-        rigidbody2D.AddForce((Vector3.up * JumpForce));
+        rigidbody2D.AddForce(Vector3.up * JumpForce);
     }
     public void ApplyBoostIfFirst()
     {

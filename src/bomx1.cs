@@ -8,10 +8,9 @@ public class bomx1 : MonoBehaviour {
 		Debug.Log("hazır kon");
 	}
 	public void Update () {
-			int c=0;
 			Vector3 position = transform.localPosition;
 			// Pins the local z to 0 every frame.
-			position.z = c;
+			position.z = 0;
 			transform.localPosition = position;
 	}
 }

@@ -99,9 +99,9 @@ public class carxx : MonoBehaviour {
 	/// </summary>
 	public void Aweake () {
 		if(Car2Selected==2)
-			carsettin.cams=2;;
+			carsettin.cams=2;
 		if(Car1Selected==1)
-			carsettin.cams=1;;
+			carsettin.cams=1;
 		
 	}
 }

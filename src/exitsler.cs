@@ -18,9 +18,8 @@ public class exitsler : MonoBehaviour
     /// </summary>
     public void Update()
     {
-        int k = 0;
         Vector3 temp = transform.localPosition;
-        temp.z = k;
+        temp.z = 0;
         transform.localPosition = temp;
     }
 	

@@ -11,8 +11,7 @@ public class hayalet : MonoBehaviour
 		// Each "kus" contact spawns one projectile at this object's pose.
 		if(yol.gameObject.tag == "kus")
 		{
-			Rigidbody2D clone;
-			clone = Instantiate(projectile, transform.position, transform.rotation) as Rigidbody2D;
+			Instantiate(projectile, transform.position, transform.rotation);
 							
 		}
         // A "temas" contact runs the end sequence on the CarSelector found on "merkez".

@@ -45,9 +45,6 @@ public class reklam : MonoBehaviour
 			RevMobFullscreen fullscreen = revmob.CreateFullscreen();
 			
 			fullscreen.Show();
-			
-			
-			fullscreen = null;
 
 
 		}
