@@ -76,7 +76,7 @@ foreach (var bird in flock)
     bird.gameObject.SendMessage("OnTriggerEnter2D", road);
     Engine.Step(0.02f);
 }
-Console.WriteLine($"lives after {birds} birds: {5 - CarSelector.CollectedCount}");
+Console.WriteLine($"lives after {birds} birds: {5 - CarSelector.EscapeCount}");
 
 if (!level.endgame.activeSelf)
 {

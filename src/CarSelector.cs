@@ -9,7 +9,7 @@ public class CarSelector : MonoBehaviour
     /// Static count of objects that reached "yol"; each one costs a life, so it maps to lives 5
     /// down to 1 and ends the game at 5.
     /// </summary>
-    public static int CollectedCount;
+    public static int EscapeCount;
     public int CarOneChoice;
     public int CarTwoChoice;
     public GameObject nextgame;
@@ -45,7 +45,7 @@ public class CarSelector : MonoBehaviour
     /// </summary>
     public void Awake()
     {
-        CollectedCount = 0;
+        EscapeCount = 0;
         Objeler.SetActive(true);
 
         CarOneChoice = PlayerPrefs.GetInt("car1");
@@ -66,37 +66,37 @@ public class CarSelector : MonoBehaviour
 
 
     /// <summary>
-    /// Each frame, lives = 5 - CollectedCount, written to both health fields; at 5 escapes it hides
+    /// Each frame, lives = 5 - EscapeCount, written to both health fields; at 5 escapes it hides
     /// the objects, shows the end screen and stops the car's controls and sound.
     /// </summary>
     public void Update()
     {
-        if (CollectedCount == 0)
+        if (EscapeCount == 0)
         {
             kusss1.sonkus = 5;
             healtlar.helt = 5;
         }
-        if (CollectedCount == 1)
+        if (EscapeCount == 1)
         {
             kusss1.sonkus = 4;
             healtlar.helt = 4;
         }
-        if (CollectedCount == 2)
+        if (EscapeCount == 2)
         {
             kusss1.sonkus = 3;
             healtlar.helt = 3;
         }
-        if (CollectedCount == 3)
+        if (EscapeCount == 3)
         {
             kusss1.sonkus = 2;
             healtlar.helt = 2;
         }
-        if (CollectedCount == 4)
+        if (EscapeCount == 4)
         {
             kusss1.sonkus = 1;
             healtlar.helt = 1;
         }
-        if (CollectedCount == 5)
+        if (EscapeCount == 5)
         {
             Objeler.SetActive(false);
             endgame.SetActive(true);
@@ -109,13 +109,13 @@ public class CarSelector : MonoBehaviour
 
     }
     /// <summary>
-    /// Sets the level field in each language script to 5 - CollectedCount, shows the next-game
+    /// Sets the level field in each language script to 5 - EscapeCount, shows the next-game
     /// screen, and stops the car; with no escapes it also shows nextt.
     /// </summary>
     public void oyungame()
     {
 
-        if (CollectedCount == 0)
+        if (EscapeCount == 0)
         {
             trdill.level = 5;
             arapdill1.level = 5;
@@ -127,7 +127,7 @@ public class CarSelector : MonoBehaviour
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
             GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
-        if (CollectedCount == 1)
+        if (EscapeCount == 1)
         {
 
             trdill.level = 4;
@@ -139,7 +139,7 @@ public class CarSelector : MonoBehaviour
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
             GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
-        if (CollectedCount == 2)
+        if (EscapeCount == 2)
         {
             trdill.level = 3;
             arapdill1.level = 3;
@@ -151,7 +151,7 @@ public class CarSelector : MonoBehaviour
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
             GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
-        if (CollectedCount == 3)
+        if (EscapeCount == 3)
         {
 
             trdill.level = 2;
@@ -164,7 +164,7 @@ public class CarSelector : MonoBehaviour
             ((MonoBehaviour)GameObject.Find("RedCar").GetComponent("SimpleControlVehicle")).enabled = false;
             GameObject.Find("RedCar").GetComponent<AudioSource>().enabled = false;
         }
-        if (CollectedCount == 4)
+        if (EscapeCount == 4)
         {
 
             trdill.level = 1;
@@ -183,9 +183,9 @@ public class CarSelector : MonoBehaviour
     /// <summary>
     /// Lowers the escape count, which gives one life back on the next Update.
     /// </summary>
-    public void LoseLife()
+    public void GiveLifeBack()
     {
-        CollectedCount--;
+        EscapeCount--;
         Debug.Log("can aldın");
     }
 }

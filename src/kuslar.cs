@@ -12,7 +12,7 @@ public class kuslar : MonoBehaviour
 		{
             // Each object that reaches "yol" adds one escape and then removes itself, so it counts
             // only once.
-            CarSelector.CollectedCount++;
+            CarSelector.EscapeCount++;
             Destroy(gameObject);
         }
 	}

@@ -30,7 +30,7 @@ public class kusss1 : MonoBehaviour
       // or cost another life.
       this.gameObject.collider2D.enabled = false;
         kuscuk ();
-        GameObject.Find("merkez").GetComponent<CarSelector>().LoseLife();
+        GameObject.Find("merkez").GetComponent<CarSelector>().GiveLifeBack();
         this.audio.Play ();
         yield return new WaitForSeconds(0.4f);
         kussend.SetActive (false);

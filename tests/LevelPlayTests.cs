@@ -75,7 +75,7 @@ public class LevelPlayTests : Stage
 
         Tap(pickup);
         Assert.Equal(0, PlayerPrefs.GetInt("sezais"));
-        Assert.Equal(0, CarSelector.CollectedCount);
+        Assert.Equal(0, CarSelector.EscapeCount);
         Assert.Equal(5, healtlar.helt);
         Assert.False(pickup.SmallIcon.activeSelf);
         Assert.False(pickup.goster.activeSelf);
