@@ -7,19 +7,19 @@ public class EnglishSelectionButton : MonoBehaviour
      /// The saved language: 1 is Turkish, 2 Arabic and 3 English. It stays 0 when nothing is saved.
      /// </summary>
      public int sayy;
-     public int Level1Unlocked;
-     public int Level2Unlocked;
-     public int Level3Unlocked;
+     public int LegOneState;
+     public int LegTwoState;
+     public int LegThreeState;
               
 void Start () {
          // Later checks override earlier ones, so if several keys are set the highest wins.
-         if (Level1Unlocked == 1){
+         if (LegOneState == 1){
            sayy = 1;
          }
-      if (Level2Unlocked == 2){
+      if (LegTwoState == 2){
            sayy = 2;
       }
-      if (Level3Unlocked == 3){
+      if (LegThreeState == 3){
            sayy = 3;
       }
 }
@@ -37,9 +37,9 @@ void Start () {
     /// Awake runs before Start, so the keys are loaded in time. A missing key reads as 0.
     /// </summary>
     void Awake () {
-	Level1Unlocked = PlayerPrefs.GetInt("leg1");
-    Level2Unlocked = PlayerPrefs.GetInt("leg2");
-    Level3Unlocked = PlayerPrefs.GetInt("leg3");
+	LegOneState = PlayerPrefs.GetInt("leg1");
+    LegTwoState = PlayerPrefs.GetInt("leg2");
+    LegThreeState = PlayerPrefs.GetInt("leg3");
 	}
 public IEnumerator  SelectTurkish ()
 	{

@@ -3,9 +3,9 @@ using UnityEngine;
 /// Swaps the label sprite by language: leg1 == 1, leg2 == 2, leg3 == 3.
 /// </summary>
 public class LanguageIcon1 : MonoBehaviour {
-	public int turk1;
-	public int turk2; 
-	public int turk3;
+	public int LegOneState;
+	public int LegTwoState; 
+	public int LegThreeState;
 	public Sprite turk;
 	public Sprite EnglishSprite;
 	public Sprite arap1;
@@ -13,19 +13,19 @@ public class LanguageIcon1 : MonoBehaviour {
 	public void Start () {
 		// With no key set, the sprite from the scene stays; the later checks override the earlier
 		// ones.
-		if(turk1==1)
+		if(LegOneState==1)
 			GetComponent<SpriteRenderer>().sprite = turk;
-		if(turk2==2)
+		if(LegTwoState==2)
 			GetComponent<SpriteRenderer>().sprite = arap1;
-		if(turk3==3)
+		if(LegThreeState==3)
 			GetComponent<SpriteRenderer>().sprite = EnglishSprite;
 	}
 	/// <summary>
 	/// Runs before Start, so the flags are loaded when Start reads them.
 	/// </summary>
 	public void Awake () {
-		turk1 = PlayerPrefs.GetInt("leg1");
-		turk2 = PlayerPrefs.GetInt("leg2");
-		turk3 = PlayerPrefs.GetInt("leg3");
+		LegOneState = PlayerPrefs.GetInt("leg1");
+		LegTwoState = PlayerPrefs.GetInt("leg2");
+		LegThreeState = PlayerPrefs.GetInt("leg3");
 	}
 }

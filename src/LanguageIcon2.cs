@@ -3,9 +3,9 @@ using UnityEngine;
 /// Same language swap as LanguageIcon1, for a second label.
 /// </summary>
 public class LanguageIcon2 : MonoBehaviour {
-	public int turk1;
-	public int turk2; 
-	public int turk3;
+	public int LegOneState;
+	public int LegTwoState; 
+	public int LegThreeState;
 	
 	public Sprite turk;
 	public Sprite EnglishSprite;
@@ -13,17 +13,17 @@ public class LanguageIcon2 : MonoBehaviour {
 	
 	public void Start () {
 		// With no key set, the scene sprite stays; the English check runs last and wins.
-		if(turk1==1)
+		if(LegOneState==1)
 			GetComponent<SpriteRenderer>().sprite = turk;
-		if(turk2==2)
+		if(LegTwoState==2)
 			GetComponent<SpriteRenderer>().sprite = arap1;
-		if(turk3==3)
+		if(LegThreeState==3)
 			GetComponent<SpriteRenderer>().sprite = EnglishSprite;
 	}
 	public void Awake () {
-		turk1 = PlayerPrefs.GetInt("leg1");
-		turk2 = PlayerPrefs.GetInt("leg2");
-		turk3 = PlayerPrefs.GetInt("leg3");
+		LegOneState = PlayerPrefs.GetInt("leg1");
+		LegTwoState = PlayerPrefs.GetInt("leg2");
+		LegThreeState = PlayerPrefs.GetInt("leg3");
 		
 	}
 }

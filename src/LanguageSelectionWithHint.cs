@@ -8,21 +8,21 @@ public class LanguageSelectionWithHint : MonoBehaviour
      /// </summary>
      public int sayy;
      public GameObject renbevan;
-     public int Level1Unlocked;
-     public int Level2Unlocked;
-     public int Level3Unlocked;
+     public int LegOneState;
+     public int LegTwoState;
+     public int LegThreeState;
               
 void Start () {
          // The hint object is hidden 0.1 seconds after Start, whatever language is saved.
          StartCoroutine(HideHintAfterDelay());
          // Later checks override earlier ones, so if several keys are set the highest wins.
-         if (Level1Unlocked == 1){
+         if (LegOneState == 1){
            sayy = 1;
          }
-      if (Level2Unlocked == 2){
+      if (LegTwoState == 2){
            sayy = 2;
       }
-      if (Level3Unlocked == 3){
+      if (LegThreeState == 3){
            sayy = 3;
       }
 }
@@ -47,9 +47,9 @@ void Start () {
     /// A missing key reads as 0, so without a saved choice none of the Start branches run.
     /// </summary>
     void Awake () {
-	Level1Unlocked = PlayerPrefs.GetInt("leg1");
-    Level2Unlocked = PlayerPrefs.GetInt("leg2");
-    Level3Unlocked = PlayerPrefs.GetInt("leg3");
+	LegOneState = PlayerPrefs.GetInt("leg1");
+    LegTwoState = PlayerPrefs.GetInt("leg2");
+    LegThreeState = PlayerPrefs.GetInt("leg3");
 	}
 public IEnumerator  SelectTurkish ()
 	{

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// End screen: shows one panel per saved stage flag, read from PlayerPrefs.
+/// End screen: shows the panel of the language saved in PlayerPrefs.
 /// </summary>
 public class oyun_sonu : MonoBehaviour {
 
@@ -12,9 +12,9 @@ public class oyun_sonu : MonoBehaviour {
 		public GameObject carkapa11;
 		
 		
-		public int SavedLevel1;
-		public int SavedLevel2;
-		public int SavedLevel3;
+		public int LegOneState;
+		public int LegTwoState;
+		public int LegThreeState;
 	
 
 		public GameObject TurkeyPanel;
@@ -36,23 +36,23 @@ public class oyun_sonu : MonoBehaviour {
 		EnglandPanel.SetActive(false);
 		arap.SetActive(false);
 		
-		 // Missing keys read as 0, which never matches a flag, so unsaved stages stay hidden.
-		 SavedLevel1 = PlayerPrefs.GetInt("leg1");
-		 SavedLevel2 = PlayerPrefs.GetInt("leg2");
-		 SavedLevel3 = PlayerPrefs.GetInt("leg3");
+		 // Missing keys read as 0, which never matches a flag, so an unsaved language shows no panel.
+		 LegOneState = PlayerPrefs.GetInt("leg1");
+		 LegTwoState = PlayerPrefs.GetInt("leg2");
+		 LegThreeState = PlayerPrefs.GetInt("leg3");
 	}
 
 
 	void Start ()
 	{
 			// Each flag only counts when it equals its own number. Later checks overwrite sayy, so
-			// it ends as the highest stage shown.
-			if(SavedLevel1 == 1) {sayy = 1 ; TurkeyPanel.SetActive(true);}
+			// it ends as the last language shown.
+			if(LegOneState == 1) {sayy = 1 ; TurkeyPanel.SetActive(true);}
 		
 			
-		if(SavedLevel2 == 2) {sayy = 2 ; arap.SetActive(true);}
+		if(LegTwoState == 2) {sayy = 2 ; arap.SetActive(true);}
 		
 			
-		if(SavedLevel3 == 3) {sayy = 3 ; EnglandPanel.SetActive(true);}
+		if(LegThreeState == 3) {sayy = 3 ; EnglandPanel.SetActive(true);}
 	}
 }
