@@ -2,16 +2,16 @@ using UnityEngine;
 
 public class acceler : MonoBehaviour {
 	public static int ClickState=0;
-	public int levelReached1;
-	public int levelReached2;
+	public int TiltOnSaved;
+	public int TiltOffSaved;
 	public Texture2D OnTexture; 
 	public Texture2D OffTexture; 
 	public int ClickCount;
 	void Awake(){
-		levelReached1 = PlayerPrefs.GetInt ("seton1");
-		levelReached2 = PlayerPrefs.GetInt ("seton2");
+		TiltOnSaved = PlayerPrefs.GetInt ("seton1");
+		TiltOffSaved = PlayerPrefs.GetInt ("seton2");
 	}
-	void ress1(){
+	void TiltOn(){
 		guiTexture.texture = OnTexture; 
 		PlayerPrefs.SetInt ("seton1",1);
 		Debug.Log ("on");
@@ -19,7 +19,7 @@ public class acceler : MonoBehaviour {
 		PlayerPrefs.DeleteKey ("seton2");
 		Debug.Log ("kayt2sil");
 	}
-	void ress2(){
+	void TiltOff(){
 		guiTexture.texture = OffTexture; 
 		PlayerPrefs.SetInt ("seton2",2);
 		Debug.Log ("off");
@@ -29,11 +29,11 @@ public class acceler : MonoBehaviour {
 	void OnMouseDown(){
 		ClickState++;
 		if (ClickState==1) {
-			ress1();
+			TiltOn();
 			ClickState=1;
 		}
 		if (ClickState==2) {
-			ress2();
+			TiltOff();
 			ClickState=2;
 		}
 	}
@@ -41,12 +41,12 @@ public class acceler : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		if (levelReached2 ==2) {
+		if (TiltOffSaved ==2) {
 			guiTexture.texture = OffTexture; 
 			ClickState=2;
 		}
 		// Checked last, so On wins if both saved keys are present.
-		if (levelReached1 ==1) {
+		if (TiltOnSaved ==1) {
 			guiTexture.texture = OnTexture; 
 			ClickState=1;
 		}

@@ -3,18 +3,18 @@ using UnityEngine;
 /// Shows box for car 2 or wood for car 1, using the static cams value.
 /// </summary>
 public class carsettin : MonoBehaviour {
-	public int CameraChoice;
+	public int CarChoice;
 	public static int cams;
 	public GameObject box;
 	public GameObject wood;
 	
 	public void OnMouseDown(){
 			audio.Play();
-		if(CameraChoice==2){
+		if(CarChoice==2){
 			box.SetActive(true);
 			audio.Play();
 		}
-		if(CameraChoice==1){
+		if(CarChoice==1){
 		wood.SetActive(true);
 			audio.Play();
 		}
@@ -25,8 +25,8 @@ public class carsettin : MonoBehaviour {
 	/// </summary>
 	public void Update () {
 		if(cams==2)
-			CameraChoice=2;
+			CarChoice=2;
 		if(cams==1)
-			CameraChoice=1;
+			CarChoice=1;
 	}
 }

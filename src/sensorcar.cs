@@ -3,8 +3,8 @@ using UnityEngine;
 public class sensorcar : MonoBehaviour {
 
 	public MobileControl vehicleScrip;
-		public int levelReached1;
-	public int levelReached2;
+		public int TiltOnSaved;
+	public int TiltOffSaved;
 
 	public GameObject onn;
 		public GameObject offf;
@@ -17,11 +17,11 @@ public class sensorcar : MonoBehaviour {
 	void Awake()
 	{
 		// A missing key reads as 0, so neither state is restored.
-		levelReached1=PlayerPrefs.GetInt("seton1");
-		levelReached2=PlayerPrefs.GetInt("seton2");
+		TiltOnSaved=PlayerPrefs.GetInt("seton1");
+		TiltOffSaved=PlayerPrefs.GetInt("seton2");
 			}
 	
-	void ress1()
+	void TiltOn()
 	{
 		vehicleScrip.ac();
 		gameObject.GetComponent<SpriteRenderer>().sprite = on;
@@ -36,7 +36,7 @@ public class sensorcar : MonoBehaviour {
 		
 		
 	}
-	void ress2()
+	void TiltOff()
 	{
 		vehicleScrip.kapat();
 		gameObject.GetComponent<SpriteRenderer>().sprite = off;
@@ -54,7 +54,7 @@ public class sensorcar : MonoBehaviour {
 		if (say == 1)
 		{
 
-			ress1 ();
+			TiltOn ();
 			say = 1;
 			onn.SetActive(false);
 			offf.SetActive(false);
@@ -62,7 +62,7 @@ public class sensorcar : MonoBehaviour {
 		
 		if(say == 2)
 		{
-			ress2();
+			TiltOff();
 			say = 2;
 			onn.SetActive(true);
 			offf.SetActive(true);
@@ -75,7 +75,7 @@ public class sensorcar : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		
-		if(levelReached2 == 2)
+		if(TiltOffSaved == 2)
 		{
 			
 			gameObject.GetComponent<SpriteRenderer>().sprite = off;
@@ -85,7 +85,7 @@ public class sensorcar : MonoBehaviour {
 		}
 
 		// Checked after seton2, so seton1 wins if both are stored.
-		if(levelReached1 == 1)
+		if(TiltOnSaved == 1)
 		{
 			
 			gameObject.GetComponent<SpriteRenderer>().sprite = on;
