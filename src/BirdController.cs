@@ -61,7 +61,7 @@ public class BirdController : MonoBehaviour
     /// removed, so exactly one stage key is stored afterwards, even after a jump or a key left from
     /// an earlier run.
     /// </summary>
-    void k1()
+    void SetStage1()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite9;
         PlayerPrefs.SetInt("set1", 1);
@@ -81,7 +81,7 @@ public class BirdController : MonoBehaviour
     /// The same rule applies to every stage method: store this stage, then delete all other keys
     /// from "set0" to "set10".
     /// </summary>
-    void k2()
+    void SetStage2()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite8;
         PlayerPrefs.SetInt("set2", 2);
@@ -98,7 +98,7 @@ public class BirdController : MonoBehaviour
         PlayerPrefs.DeleteKey("set10");
         PlayerPrefs.DeleteKey("set0");
     }
-    void k3()
+    void SetStage3()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite7;
         PlayerPrefs.SetInt("set3", 3);
@@ -116,7 +116,7 @@ public class BirdController : MonoBehaviour
 
 
     }
-    void k4()
+    void SetStage4()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite6;
         PlayerPrefs.SetInt("set4", 4);
@@ -133,7 +133,7 @@ public class BirdController : MonoBehaviour
         PlayerPrefs.DeleteKey("set0");
 
     }
-    void k5()
+    void SetStage5()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite5;
         PlayerPrefs.SetInt("set5", 5);
@@ -150,7 +150,7 @@ public class BirdController : MonoBehaviour
         PlayerPrefs.DeleteKey("set0");
 
     }
-    void k6()
+    void SetStage6()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite4;
         PlayerPrefs.SetInt("set6", 6);
@@ -168,7 +168,7 @@ public class BirdController : MonoBehaviour
 
 
     }
-    void k7()
+    void SetStage7()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite3;
         PlayerPrefs.SetInt("set7", 7);
@@ -185,7 +185,7 @@ public class BirdController : MonoBehaviour
         PlayerPrefs.DeleteKey("set0");
 
     }
-    void k8()
+    void SetStage8()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite2;
         PlayerPrefs.SetInt("set8", 8);
@@ -202,7 +202,7 @@ public class BirdController : MonoBehaviour
         PlayerPrefs.DeleteKey("set0");
 
     }
-    void k9()
+    void SetStage9()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite1;
         PlayerPrefs.SetInt("set9", 9);
@@ -222,7 +222,7 @@ public class BirdController : MonoBehaviour
     /// The final stage shows Sprite0. It keeps only "set10", so Start later restores the count to
     /// 10 and the next tap goes straight to the menu.
     /// </summary>
-    void k10()
+    void SetStage10()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite0;
         PlayerPrefs.SetInt("set10", 10);
@@ -249,61 +249,61 @@ public class BirdController : MonoBehaviour
         ClickCount += 1;
         if (ClickCount == 1)
         {
-            k1();
+            SetStage1();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 2)
         {
-            k2();
+            SetStage2();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 3)
         {
-            k3();
+            SetStage3();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 4)
         {
-            k4();
+            SetStage4();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 5)
         {
-            k5();
+            SetStage5();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 6)
         {
-            k6();
+            SetStage6();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 7)
         {
-            k7();
+            SetStage7();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 8)
         {
-            k8();
+            SetStage8();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 9)
         {
-            k9();
+            SetStage9();
             kuss.SetActive(true);
             SmallBirdObject.SetActive(true);
         }
         if (ClickCount == 10)
         {
-            k10();
+            SetStage10();
             menulerr.SetActive(true);
         }
         // After the last stage, each tap shows the menu and sets the count back to 10, so the

@@ -23,15 +23,15 @@ public class bomba : MonoBehaviour
     public IEnumerator OnTriggerEnter2D(Collider2D car)
     {
         if (car.gameObject.tag == "mesafe1")
-            GameObject.Find("yolgoster").GetComponent<mesafe>().t11();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteA();
         if (car.gameObject.tag == "mesafe2")
-            GameObject.Find("yolgoster").GetComponent<mesafe>().t12();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteB();
         if (car.gameObject.tag == "mesafe3")
-            GameObject.Find("yolgoster").GetComponent<mesafe>().t13();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteC();
         if (car.gameObject.tag == "mesafe4")
-            GameObject.Find("yolgoster").GetComponent<mesafe>().t14();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteD();
         if (car.gameObject.tag == "mesafe5")
-            GameObject.Find("yolgoster").GetComponent<mesafe>().t15();
+            GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteE();
 
         if (car.gameObject.tag == "bomba")
         {

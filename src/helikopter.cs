@@ -59,13 +59,13 @@ public class helikopter : MonoBehaviour
     /// Each kN shows the picture for stage N and stores N under "tN". Pictures run backwards: stage
     /// 1 shows Sprite9 and stage 10 shows Sprite0.
     /// </summary>
-    void k1()
+    void SetStage1()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite9;
         // Stage 1 removes no earlier key, so any higher key left over stays stored alongside it.
         PlayerPrefs.SetInt("t1", 1);
     }
-    void k2()
+    void SetStage2()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite8;
         PlayerPrefs.SetInt("t2", 2);
@@ -74,50 +74,50 @@ public class helikopter : MonoBehaviour
         PlayerPrefs.DeleteKey("t1");
 
     }
-    void k3()
+    void SetStage3()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite7;
         PlayerPrefs.SetInt("t3", 3);
         PlayerPrefs.DeleteKey("t2");
     }
-    void k4()
+    void SetStage4()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite6;
         PlayerPrefs.SetInt("t4", 4);
         PlayerPrefs.DeleteKey("t3");
 
     }
-    void k5()
+    void SetStage5()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite5;
         PlayerPrefs.SetInt("t5", 5);
         PlayerPrefs.DeleteKey("t4");
     }
-    void k6()
+    void SetStage6()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite4;
         PlayerPrefs.SetInt("t6", 6);
         PlayerPrefs.DeleteKey("t5");
     }
-    void k7()
+    void SetStage7()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite3;
         PlayerPrefs.SetInt("t7", 7);
         PlayerPrefs.DeleteKey("t6");
     }
-    void k8()
+    void SetStage8()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite2;
         PlayerPrefs.SetInt("t8", 8);
         PlayerPrefs.DeleteKey("t7");
     }
-    void k9()
+    void SetStage9()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite1;
         PlayerPrefs.SetInt("t9", 9);
         PlayerPrefs.DeleteKey("t8");
     }
-    void k10()
+    void SetStage10()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite0;
         PlayerPrefs.SetInt("t10", 10);
@@ -134,86 +134,86 @@ public class helikopter : MonoBehaviour
         ClickCount += 1;
         if (ClickCount == 1)
         {
-            k1();
+            SetStage1();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 2)
         {
-            k2();
+            SetStage2();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 3)
         {
-            k3();
+            SetStage3();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 4)
         {
-            k4();
+            SetStage4();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 5)
         {
-            k5();
+            SetStage5();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 6)
         {
-            k6();
+            SetStage6();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 7)
         {
-            k7();
+            SetStage7();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 8)
         {
-            k8();
+            SetStage8();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 9)
         {
-            k9();
+            SetStage9();
             heplikopter.SetActive(true);
         }
         if (ClickCount == 10)
         {
-            k10();
+            SetStage10();
             heplikopter.SetActive(true);
         }
         // Past stage 10 the last stage is rerun and the menu is shown. The count goes back to 10,
         // so every later tap lands on 11 again.
         if (ClickCount == 11)
         {
-            k10();
+            SetStage10();
             menulerr.SetActive(true);
             ClickCount = 10;
         }
         if (ClickCount == 12)
         {
-            k10();
+            SetStage10();
             menulerr.SetActive(true);
         }
         if (ClickCount == 13)
         {
-            k10();
+            SetStage10();
             menulerr.SetActive(true);
         }
 
         if (ClickCount == 15)
         {
-            k10();
+            SetStage10();
             menulerr.SetActive(true);
         }
         if (ClickCount == 16)
         {
-            k10();
+            SetStage10();
             menulerr.SetActive(true);
         }
         if (ClickCount == 17)
         {
-            k10();
+            SetStage10();
             menulerr.SetActive(true);
         }
     }

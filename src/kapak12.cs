@@ -60,14 +60,14 @@ public class kapak12 : MonoBehaviour
     /// Stage 1 shows Sprite9; each later stage picks the next lower numbered picture down to
     /// Sprite0 at stage 10.
     /// </summary>
-    void k1()
+    void SetStage1()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite9;
         PlayerPrefs.SetInt("et1", 1);
         // The logged text does not follow the stage number; it is only a console marker.
         Debug.Log("9");
     }
-    void k2()
+    void SetStage2()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite8;
         PlayerPrefs.SetInt("et2", 2);
@@ -78,7 +78,7 @@ public class kapak12 : MonoBehaviour
         PlayerPrefs.DeleteKey("et1");
 
     }
-    void k3()
+    void SetStage3()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite7;
         PlayerPrefs.SetInt("et3", 3);
@@ -87,7 +87,7 @@ public class kapak12 : MonoBehaviour
 
 
     }
-    void k4()
+    void SetStage4()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite6;
         PlayerPrefs.SetInt("et4", 4);
@@ -95,7 +95,7 @@ public class kapak12 : MonoBehaviour
         PlayerPrefs.DeleteKey("et3");
 
     }
-    void k5()
+    void SetStage5()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite5;
         PlayerPrefs.SetInt("et5", 5);
@@ -103,7 +103,7 @@ public class kapak12 : MonoBehaviour
 
         PlayerPrefs.DeleteKey("et4");
     }
-    void k6()
+    void SetStage6()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite4;
         PlayerPrefs.SetInt("et6", 6);
@@ -111,28 +111,28 @@ public class kapak12 : MonoBehaviour
 
         PlayerPrefs.DeleteKey("et5");
     }
-    void k7()
+    void SetStage7()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite3;
         PlayerPrefs.SetInt("et7", 7);
         Debug.Log("6");
         PlayerPrefs.DeleteKey("et6");
     }
-    void k8()
+    void SetStage8()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite2;
         PlayerPrefs.SetInt("et8", 8);
         Debug.Log("6");
         PlayerPrefs.DeleteKey("et7");
     }
-    void k9()
+    void SetStage9()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite1;
         PlayerPrefs.SetInt("et9", 9);
         Debug.Log("6");
         PlayerPrefs.DeleteKey("et8");
     }
-    void k10()
+    void SetStage10()
     {
         GetComponent<SpriteRenderer>().sprite = Sprite0;
         PlayerPrefs.SetInt("et10", 10);
@@ -150,52 +150,52 @@ public class kapak12 : MonoBehaviour
         ClickCount += 1;
         if (ClickCount == 1)
         {
-            k1();
+            SetStage1();
             kapak1.SetActive(true);
         }
         if (ClickCount == 2)
         {
-            k2();
+            SetStage2();
             kapak1.SetActive(true);
         }
         if (ClickCount == 3)
         {
-            k3();
+            SetStage3();
             kapak1.SetActive(true);
         }
         if (ClickCount == 4)
         {
-            k4();
+            SetStage4();
             kapak1.SetActive(true);
         }
         if (ClickCount == 5)
         {
-            k5();
+            SetStage5();
             kapak1.SetActive(true);
         }
         if (ClickCount == 6)
         {
-            k6();
+            SetStage6();
             kapak1.SetActive(true);
         }
         if (ClickCount == 7)
         {
-            k7();
+            SetStage7();
             kapak1.SetActive(true);
         }
         if (ClickCount == 8)
         {
-            k8();
+            SetStage8();
             kapak1.SetActive(true);
         }
         if (ClickCount == 9)
         {
-            k9();
+            SetStage9();
             kapak1.SetActive(true);
         }
         if (ClickCount == 10)
         {
-            k10();
+            SetStage10();
             kapak1.SetActive(true);
         }
         // Tap 11 shows the menu and sets the count back to 10, so each further tap lands on 11

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Swaps this object's sprite. Each t method picks one of five fixed sprites.
+/// Swaps this object's sprite. Each ShowSprite method picks one of five fixed sprites.
 /// </summary>
 public class mesafe : MonoBehaviour {
     public Sprite SpriteA;
@@ -15,22 +15,22 @@ public class mesafe : MonoBehaviour {
     /// Needs a SpriteRenderer on the same object. Without one, GetComponent returns null and setting
     /// sprite throws.
     /// </summary>
-    public void t11()
+    public void ShowSpriteA()
     {
         GetComponent<SpriteRenderer>().sprite = SpriteA;
     }
     
-    public void t12()
+    public void ShowSpriteB()
     {
         GetComponent<SpriteRenderer>().sprite = SpriteB;
     }
 
-    public void t13()
+    public void ShowSpriteC()
     {
         GetComponent<SpriteRenderer>().sprite = SpriteC;
     }
     
-    public void t14()
+    public void ShowSpriteD()
     {
         GetComponent<SpriteRenderer>().sprite = SpriteD;
     }
@@ -38,7 +38,7 @@ public class mesafe : MonoBehaviour {
     /// <summary>
     /// An unassigned sprite field clears the renderer to no sprite.
     /// </summary>
-    public void t15()
+    public void ShowSpriteE()
     {
         GetComponent<SpriteRenderer>().sprite = SpriteE;
     }
