@@ -19,10 +19,10 @@ public class BoostTrigger : MonoBehaviour
     /// On contact with "car", raises the shared flag, then after 0.2 seconds spawns a projectile
     /// and removes this trigger.
     /// </summary>
-    public IEnumerator OnTriggerEnter2D(Collider2D bomba)
+    public IEnumerator OnTriggerEnter2D(Collider2D other)
 
     {
-        if (bomba.gameObject.tag == "car")
+        if (other.gameObject.tag == "car")
         {
             BoostPending ++;
 			yield return new WaitForSeconds(0.2f);

@@ -20,27 +20,27 @@ public class bomba : MonoBehaviour
     /// Each "mesafe1" to "mesafe5" tag calls the matching distance method on the "yolgoster"
     /// object.
     /// </summary>
-    public IEnumerator OnTriggerEnter2D(Collider2D car)
+    public IEnumerator OnTriggerEnter2D(Collider2D other)
     {
-        if (car.gameObject.tag == "mesafe1")
+        if (other.gameObject.tag == "mesafe1")
             GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteA();
-        if (car.gameObject.tag == "mesafe2")
+        if (other.gameObject.tag == "mesafe2")
             GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteB();
-        if (car.gameObject.tag == "mesafe3")
+        if (other.gameObject.tag == "mesafe3")
             GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteC();
-        if (car.gameObject.tag == "mesafe4")
+        if (other.gameObject.tag == "mesafe4")
             GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteD();
-        if (car.gameObject.tag == "mesafe5")
+        if (other.gameObject.tag == "mesafe5")
             GameObject.Find("yolgoster").GetComponent<mesafe>().ShowSpriteE();
 
-        if (car.gameObject.tag == "bomba")
+        if (other.gameObject.tag == "bomba")
         {
             BounceCount += 1;
             ApplyBoostIfFirst();
         }
-        if (car.gameObject.tag == "time")
+        if (other.gameObject.tag == "time")
         {
-            Object.Destroy(car.gameObject, 0);
+            Object.Destroy(other.gameObject, 0);
             // The game runs at half speed for one second of scaled time, about two real seconds,
             // then returns to normal.
             Time.timeScale = 0.5f;

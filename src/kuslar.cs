@@ -6,9 +6,9 @@ public class kuslar : MonoBehaviour
 {
 
    
-	public void OnTriggerEnter2D  (Collider2D kus)
+	public void OnTriggerEnter2D  (Collider2D other)
 	{
-		if(kus.gameObject.tag == "yol")
+		if(other.gameObject.tag == "yol")
 		{
             // Each object that reaches "yol" adds one escape and then removes itself, so it counts
             // only once.

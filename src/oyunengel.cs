@@ -9,10 +9,10 @@ public class oyunengel : MonoBehaviour {
     {
 
     }
-    void OnTriggerEnter2D(Collider2D dev)
+    void OnTriggerEnter2D(Collider2D other)
     {
         // Only the exact tag "car" counts; anything else entering the trigger is ignored.
-        if (dev.gameObject.tag =="car")
+        if (other.gameObject.tag =="car")
         {
             duvars.SetActive(false);
             Debug.Log("çalıştı");

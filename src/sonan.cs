@@ -22,8 +22,8 @@ public void Start () {
 /// Only an object tagged "car" finishes the level. On a finish, it shows the end screen, notifies
 /// the object named "merkez", and hides all six barriers.
 /// </summary>
-public void OnTriggerEnter2D (Collider2D endgame){
-	if(endgame.gameObject.tag=="car"){
+public void OnTriggerEnter2D (Collider2D other){
+	if(other.gameObject.tag=="car"){
 		open.SetActive(true);
 // This fails at runtime if no object is named "merkez" or that object has no CarSelector.
 GameObject.Find("merkez").GetComponent<CarSelector>().oyungame();

@@ -6,8 +6,8 @@ public class teklike : MonoBehaviour {
 /// A car touching the pickup starts flight mode on "RedCar". The pickup is then destroyed so it
 /// fires only once.
 /// </summary>
-public void OnTriggerEnter2D(Collider2D tehke){
-if(tehke.gameObject.tag=="car"){
+public void OnTriggerEnter2D(Collider2D other){
+if(other.gameObject.tag=="car"){
 GameObject.Find("RedCar").GetComponent<PlaneController>().kusmodu();
 Destroy(gameObject);
 }
