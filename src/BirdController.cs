@@ -7,7 +7,7 @@ public class BirdController : MonoBehaviour
 {
     public int ClickCount;
     /// <summary>
-    /// Not read or written in the shown code.
+    /// Not read or written by this script.
     /// </summary>
     public int saylar;
     public int Level1;

@@ -32,7 +32,7 @@ public class kapak12 : MonoBehaviour
     public Sprite Sprite10;
     public GameObject kapak1;
     /// <summary>
-    /// These three values are not used in the shown code.
+    /// These three values are not used by this script.
     /// </summary>
     public int turk1;
     public int turk2;
