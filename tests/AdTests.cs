@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 20: ads through the ad SDK's stand-in.
+// Ads through the ad SDK's stand-in.
 public class AdTests : Stage
 {
     [Fact]

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 5 (car choice) and job 6 (car colour).
+// Car choice and car colour.
 public class GarageTests : Stage
 {
     static readonly string[] ColourKeys = { "q", "w", "e", "r", "t", "y", "u", "ı", "o", "p", "a", "s", "d" };

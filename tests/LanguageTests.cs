@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 3 (language choice) and job 4 (language labels).
+// Language choice and language labels.
 public class LanguageTests : Stage
 {
     [Theory]

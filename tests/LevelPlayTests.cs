@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 11 (lives), 12 (bird pickup) and 13 (finish), on a level joined as the game joins it.
+// Lives, the bird pickup and the finish, on a level joined as the game joins it.
 public class LevelPlayTests : Stage
 {
     readonly GameObject car;

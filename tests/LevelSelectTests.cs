@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Jobs 7 (level select), 8 (level complete), 10 (level restart) and 17 (menu panels).
+// Level select, level complete, level restart and menu panels.
 public class LevelSelectTests : Stage
 {
     static GameObject[] Objects(object script) =>

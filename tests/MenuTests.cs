@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 1 (splash), 2 (menu buttons), 9 (progress reset), 18 (links and quit) and 19 (best score).
+// Splash, menu buttons, progress reset, links and quit, and best score.
 public class MenuTests : Stage
 {
     [Theory]

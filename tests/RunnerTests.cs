@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 23 (camera) and job 24 (runner).
+// The camera and the runner.
 public class RunnerTests : Stage
 {
     readonly Camera view;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 21: objects that step through ten stages on taps.
+// Objects that step through ten stages on taps.
 public class StageTapTests : Stage
 {
     [Theory]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 22: the tilt steering toggles.
+// The tilt steering toggles.
 public class SteeringTests : Stage
 {
     [Fact]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 14 (track events), 15 (flight) and 16 (timed objects).
+// Track events, flight and timed objects.
 public class TrackTests : Stage
 {
     [Fact]
