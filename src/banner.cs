@@ -13,7 +13,7 @@ public class banner : MonoBehaviour
 	
 	private RevMob revmob;
 	
-	private RevMobBanner pu;
+	private RevMobBanner topBanner;
 	public float sure;
 
 	public virtual void Awake()
@@ -37,10 +37,10 @@ public class banner : MonoBehaviour
 		// Each call that passes this check creates and shows a new banner.
 		if ( revmob != null && revmob.IsDevice() )
 		{
-			// Kept in pu rather than a local, so the banner stays reachable after this method
+			// Kept in topBanner rather than a local, so the banner stays reachable after this method
 			// returns.
-			pu = revmob.CreateBanner(RevMob.Position.TOP,1700,0,500,100);
-			pu.Show();
+			topBanner = revmob.CreateBanner(RevMob.Position.TOP,1700,0,500,100);
+			topBanner.Show();
 
 		}
 
